@@ -4,10 +4,7 @@ using Arbor;
 using ST.UI.Domain;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using ST.Sounds.ABR;
 using UnityEngine;
 
 namespace ST.UI.Main

@@ -1,11 +1,8 @@
 using System;
 using Arbor;
-using Cysharp.Threading.Tasks;
 using CriwareExtensions;
 using ST.UI.Domain;
 using UnityEngine;
-using UnityEngine.InputSystem.LowLevel;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using UnityEngine.InputSystem;
@@ -43,6 +40,11 @@ namespace ST.UI.Main
                 return;
             }
             PlayAtEVENT();
+        }
+
+        private void PlayAtEVENT()
+        {
+            _soundPlayer.Play(_soundData);
         }
     }
 }
