@@ -11,8 +11,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public sealed class CallerCountAttribute : Attribute
     {
-        public CallerCountAttribute(int count) { Count = count; }
-        public int Count { get; }
+        public CallerCountAttribute(int count) { }
     }
 
     /// <summary>The generator's scan of a member's references in the native code.</summary>
@@ -31,8 +30,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ObfuscatedNameAttribute : Attribute
     {
-        public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
-        public string ObfuscatedName { get; }
+        public ObfuscatedNameAttribute(string obfuscatedName) { }
     }
 }
 
