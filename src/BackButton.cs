@@ -27,8 +27,7 @@ public class BackButton : UnityEngine.MonoBehaviour
         // This fails here if the wrapper has no native object, before any call is set up.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = (IntPtr)0;
-        IntPtr* intPtr10 = null;
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr10, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // A native exception is written into exc rather than thrown. This line raises it as a
         // managed exception, so without it a failure would be ignored.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -46,8 +45,7 @@ public class BackButton : UnityEngine.MonoBehaviour
     public unsafe BackButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BackButton>.NativeClassPtr))
     {
         IntPtr exc = (IntPtr)0;
-        IntPtr* intPtr11 = null;
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr11, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -87,8 +85,7 @@ public class BackButton : UnityEngine.MonoBehaviour
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BackButton.__c>.NativeClassPtr))
         {
             IntPtr exc = (IntPtr)0;
-            IntPtr* intPtr12 = null;
-            IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr12, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -103,9 +100,9 @@ public class BackButton : UnityEngine.MonoBehaviour
             IntPtr exc = (IntPtr)0;
             // One slot for the single parameter. CallbackContext is a value type, so the pointer
             // to its unboxed data is passed, not the boxed object.
-            IntPtr* intPtr13 = stackalloc IntPtr[1];
-            *(IntPtr*)intPtr13 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-            IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__1_0_Internal_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr13, ref exc);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__1_0_Internal_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

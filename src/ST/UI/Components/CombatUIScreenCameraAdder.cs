@@ -26,8 +26,7 @@ namespace ST.UI.Components
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = (IntPtr)0;
-            IntPtr* intPtr10 = null;
-            IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr10, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -44,8 +43,7 @@ namespace ST.UI.Components
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = (IntPtr)0;
-            IntPtr* intPtr10 = null;
-            IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr10, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -61,8 +59,7 @@ namespace ST.UI.Components
         public unsafe CombatUIScreenCameraAdder() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CombatUIScreenCameraAdder>.NativeClassPtr))
         {
             IntPtr exc = (IntPtr)0;
-            IntPtr* intPtr11 = null;
-            IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr11, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
