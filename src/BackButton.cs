@@ -128,19 +128,18 @@ public class BackButton : UnityEngine.MonoBehaviour
         {
             get
             {
-                IntPtr intPtr15;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&intPtr15));
-                IntPtr intPtr16 = intPtr15;
+                IntPtr value;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
                 BackButton.__c result;
                 // A zero native pointer maps to null. Otherwise a new wrapper is built on every
                 // read, so two reads need not give the same managed object.
-                if (intPtr16 == (IntPtr)0)
+                if (value == (IntPtr)0)
                 {
                     result = (BackButton.__c)null;
                 }
                 else
                 {
-                    result = new BackButton.__c(intPtr16);
+                    result = new BackButton.__c(value);
                 }
                 return result;
             }
@@ -155,17 +154,16 @@ public class BackButton : UnityEngine.MonoBehaviour
         {
             get
             {
-                IntPtr intPtr17;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, (void*)(&intPtr17));
-                IntPtr intPtr18 = intPtr17;
+                IntPtr value;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, &value);
                 Il2CppSystem.Action<InputAction.CallbackContext> result;
-                if (intPtr18 == (IntPtr)0)
+                if (value == (IntPtr)0)
                 {
                     result = (Il2CppSystem.Action<InputAction.CallbackContext>)null;
                 }
                 else
                 {
-                    result = new Il2CppSystem.Action<InputAction.CallbackContext>(intPtr18);
+                    result = new Il2CppSystem.Action<InputAction.CallbackContext>(value);
                 }
                 return result;
             }
@@ -187,8 +185,7 @@ public class BackButton : UnityEngine.MonoBehaviour
         get
         {
             // The field offset is queried on each access and added to the object's native address.
-            IntPtr ptr9 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputActionAsset));
-            IntPtr value = *(IntPtr*)ptr9;
+            IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputActionAsset));
             InputActionAsset result;
             if (value == (IntPtr)0)
             {
@@ -202,10 +199,10 @@ public class BackButton : UnityEngine.MonoBehaviour
         }
         set
         {
-            IntPtr intPtr8 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr nativeObject = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored through the GC write barrier so the collector sees the new reference. A null
             // value clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr8, (IntPtr)((byte*)intPtr8 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObject, (IntPtr)((byte*)nativeObject + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -68,17 +68,16 @@ namespace ST.UI.Components
         {
             get
             {
-                IntPtr ptr9 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUIName));
                 // Converts the native string at the field's offset into a managed string on every
                 // read.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr9);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUIName)));
             }
             set
             {
-                IntPtr intPtr8 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr nativeObject = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The managed value is converted to a native string and stored through the write
                 // barrier so the collector tracks it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr8, (IntPtr)((byte*)intPtr8 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUIName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObject, (IntPtr)((byte*)nativeObject + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUIName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 

@@ -88,8 +88,7 @@ namespace ST.UI.Components
         {
             get
             {
-                IntPtr ptr9 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__camera));
-                IntPtr value = *(IntPtr*)ptr9;
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__camera));
                 Camera result;
                 // A zero pointer maps to null. Otherwise a new Camera wrapper is built on every
                 // read.
@@ -105,10 +104,10 @@ namespace ST.UI.Components
             }
             set
             {
-                IntPtr intPtr8 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr nativeObject = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stored through the GC write barrier so the collector sees the reference.
                 // Assigning null clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr8, (IntPtr)((byte*)intPtr8 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObject, (IntPtr)((byte*)nativeObject + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
