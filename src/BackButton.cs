@@ -26,7 +26,7 @@ public class BackButton : UnityEngine.MonoBehaviour
     {
         // This fails here if the wrapper has no native object, before any call is set up.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exc = (IntPtr)0;
+        IntPtr exc = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // A native exception is written into exc rather than thrown. This line raises it as a
         // managed exception, so without it a failure would be ignored.
@@ -44,7 +44,7 @@ public class BackButton : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 19025, RefRangeEnd = 19315, XrefRangeStart = 19025, XrefRangeEnd = 19315, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe BackButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BackButton>.NativeClassPtr))
     {
-        IntPtr exc = (IntPtr)0;
+        IntPtr exc = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -84,7 +84,7 @@ public class BackButton : UnityEngine.MonoBehaviour
         [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BackButton.__c>.NativeClassPtr))
         {
-            IntPtr exc = (IntPtr)0;
+            IntPtr exc = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -97,7 +97,7 @@ public class BackButton : UnityEngine.MonoBehaviour
         public unsafe void _Start_b__1_0(InputAction.CallbackContext c)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = (IntPtr)0;
+            IntPtr exc = IntPtr.Zero;
             // One slot for the single parameter. CallbackContext is a value type, so the pointer
             // to its unboxed data is passed, not the boxed object.
             IntPtr* args = stackalloc IntPtr[1];
@@ -133,9 +133,9 @@ public class BackButton : UnityEngine.MonoBehaviour
                 BackButton.__c result;
                 // A zero native pointer maps to null. Otherwise a new wrapper is built on every
                 // read, so two reads need not give the same managed object.
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
-                    result = (BackButton.__c)null;
+                    result = null;
                 }
                 else
                 {
@@ -157,9 +157,9 @@ public class BackButton : UnityEngine.MonoBehaviour
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, &value);
                 Il2CppSystem.Action<InputAction.CallbackContext> result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
-                    result = (Il2CppSystem.Action<InputAction.CallbackContext>)null;
+                    result = null;
                 }
                 else
                 {
@@ -187,9 +187,9 @@ public class BackButton : UnityEngine.MonoBehaviour
             // The field offset is queried on each access and added to the object's native address.
             IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputActionAsset));
             InputActionAsset result;
-            if (value == (IntPtr)0)
+            if (value == IntPtr.Zero)
             {
-                result = (InputActionAsset)null;
+                result = null;
             }
             else
             {

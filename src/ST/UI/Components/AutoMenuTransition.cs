@@ -26,7 +26,7 @@ namespace ST.UI.Components
         public unsafe void OnEnable()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = (IntPtr)0;
+            IntPtr exc = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -42,7 +42,7 @@ namespace ST.UI.Components
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 902807, XrefRangeEnd = 902812, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe AutoMenuTransition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutoMenuTransition>.NativeClassPtr))
         {
-            IntPtr exc = (IntPtr)0;
+            IntPtr exc = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

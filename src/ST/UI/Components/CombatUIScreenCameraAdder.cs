@@ -25,7 +25,7 @@ namespace ST.UI.Components
         public unsafe void Start()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = (IntPtr)0;
+            IntPtr exc = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -42,7 +42,7 @@ namespace ST.UI.Components
         public unsafe void Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = (IntPtr)0;
+            IntPtr exc = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -58,7 +58,7 @@ namespace ST.UI.Components
         [CachedScanResults(RefRangeStart = 19025, RefRangeEnd = 19315, XrefRangeStart = 19025, XrefRangeEnd = 19315, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe CombatUIScreenCameraAdder() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CombatUIScreenCameraAdder>.NativeClassPtr))
         {
-            IntPtr exc = (IntPtr)0;
+            IntPtr exc = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -92,9 +92,9 @@ namespace ST.UI.Components
                 Camera result;
                 // A zero pointer maps to null. Otherwise a new Camera wrapper is built on every
                 // read.
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
-                    result = (Camera)null;
+                    result = null;
                 }
                 else
                 {
